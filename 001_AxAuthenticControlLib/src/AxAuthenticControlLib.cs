@@ -164,7 +164,7 @@ namespace AxAuthenticControlLib
 		/// synchronously inside RaiseOnOnFileChangedAlert. With no subscriber the field keeps its
 		/// default, so the control receives false.
 		/// </summary>
-		public virtual void OnFileChangedAlert(string i_strFileName, out bool o_pbHandledByClient)
+		public virtual void OnFileChangedAlert(string i_strFileName, ref bool o_pbHandledByClient)
 		{
 			_DXMLSpyControlEvents_OnFileChangedAlertEvent e = new _DXMLSpyControlEvents_OnFileChangedAlertEvent(i_strFileName);
 			parent.RaiseOnOnFileChangedAlert(parent, e);
@@ -174,7 +174,7 @@ namespace AxAuthenticControlLib
 		/// The o_bClosed written by the last handler is returned to COM. With no handler it is
 		/// false.
 		/// </summary>
-		public virtual void OnCloseEditingWindow(string i_strFilePath, out bool o_bClosed)
+		public virtual void OnCloseEditingWindow(string i_strFilePath, ref bool o_bClosed)
 		{
 			_DXMLSpyControlEvents_OnCloseEditingWindowEvent e = new _DXMLSpyControlEvents_OnCloseEditingWindowEvent(i_strFilePath);
 			parent.RaiseOnOnCloseEditingWindow(parent, e);
@@ -204,7 +204,7 @@ namespace AxAuthenticControlLib
 		/// The integer a handler stores in o_nPluginManagerControlIF goes back to COM unchanged. It
 		/// is 0 when no handler sets it.
 		/// </summary>
-		public virtual void OnGetPluginManagerControl(string i_strProductName, out int o_nPluginManagerControlIF)
+		public virtual void OnGetPluginManagerControl(string i_strProductName, ref int o_nPluginManagerControlIF)
 		{
 			_DXMLSpyControlEvents_OnGetPluginManagerControlEvent e = new _DXMLSpyControlEvents_OnGetPluginManagerControlEvent(i_strProductName);
 			parent.RaiseOnOnGetPluginManagerControl(parent, e);
@@ -219,7 +219,7 @@ namespace AxAuthenticControlLib
 		/// o_bIsActiveEditor defaults to false, so with no subscriber the control is told the
 		/// editor is not active.
 		/// </summary>
-		public virtual void OnIsActiveEditor(string i_strFilePath, out bool o_bIsActiveEditor)
+		public virtual void OnIsActiveEditor(string i_strFilePath, ref bool o_bIsActiveEditor)
 		{
 			_DXMLSpyControlEvents_OnIsActiveEditorEvent e = new _DXMLSpyControlEvents_OnIsActiveEditorEvent(i_strFilePath);
 			parent.RaiseOnOnIsActiveEditor(parent, e);
@@ -229,7 +229,7 @@ namespace AxAuthenticControlLib
 		/// The event object has no constructor arguments, so o_bClosedAll starts false. COM
 		/// receives true only if a handler sets it.
 		/// </summary>
-		public virtual void OnClosedAll(out bool o_bClosedAll)
+		public virtual void OnClosedAll(ref bool o_bClosedAll)
 		{
 			_DXMLSpyControlEvents_OnClosedAllEvent e = new _DXMLSpyControlEvents_OnClosedAllEvent();
 			parent.RaiseOnOnClosedAll(parent, e);
@@ -581,6 +581,65 @@ namespace AxAuthenticControlLib
 		internal void RaiseOnOnDocumentSaveAs(object sender, _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEvent e)
 		{
 			if (OnDocumentSaveAs != null) OnDocumentSaveAs(sender, e);
+		}
+	}
+
+	/// <summary>
+	/// Sink that CreateSink advises on the document control's _DXMLSpyControlDocumentEvents; each
+	/// notification becomes an event object raised on the parent wrapper.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	public class AxAuthenticDesktopControlDocumentEventMulticaster : AuthenticControlLib._DXMLSpyControlDocumentEvents
+	{
+		private AxAuthenticDesktopControlDocument parent;
+		public AxAuthenticDesktopControlDocumentEventMulticaster(AxAuthenticDesktopControlDocument parent)
+		{
+			this.parent = parent;
+		}
+		public virtual void OnOpened()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnOpened(parent, e);
+		}
+		public virtual void OnClosed()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnClosed(parent, e);
+		}
+		public virtual void OnModifiedFlagChanged(bool i_bIsModified)
+		{
+			_DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEvent e = new _DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEvent(i_bIsModified);
+			parent.RaiseOnOnModifiedFlagChanged(parent, e);
+		}
+		/// <summary>
+		/// The handlers see the control's flag and may change it; the value left after the last
+		/// handler goes back to the control.
+		/// </summary>
+		public virtual void OnFileChangedAlert(ref bool o_pbHandledByClient)
+		{
+			_DXMLSpyControlDocumentEvents_OnFileChangedAlertEvent e = new _DXMLSpyControlDocumentEvents_OnFileChangedAlertEvent(o_pbHandledByClient);
+			parent.RaiseOnOnFileChangedAlert(parent, e);
+			o_pbHandledByClient = e.o_pbHandledByClient;
+		}
+		public virtual void OnContextChanged(string i_strNewContextName)
+		{
+			_DXMLSpyControlDocumentEvents_OnContextChangedEvent e = new _DXMLSpyControlDocumentEvents_OnContextChangedEvent(i_strNewContextName);
+			parent.RaiseOnOnContextChanged(parent, e);
+		}
+		public virtual void OnActivate()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnActivate(parent, e);
+		}
+		public virtual void OnSetEditorTitle(string i_strTitle, string i_strTooltip)
+		{
+			_DXMLSpyControlDocumentEvents_OnSetEditorTitleEvent e = new _DXMLSpyControlDocumentEvents_OnSetEditorTitleEvent(i_strTitle, i_strTooltip);
+			parent.RaiseOnOnSetEditorTitle(parent, e);
+		}
+		public virtual void OnDocumentSaveAs(string i_strNewContextName)
+		{
+			_DXMLSpyControlDocumentEvents_OnDocumentSaveAsEvent e = new _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEvent(i_strNewContextName);
+			parent.RaiseOnOnDocumentSaveAs(parent, e);
 		}
 	}
 

@@ -228,6 +228,33 @@ namespace AxAuthenticControlLib
     }
     
     /// <summary>
+    /// Sink that CreateSink advises on the placeholder control's _DXMLSpyControlPlaceHolderEvents;
+    /// each notification becomes an event object raised on the parent wrapper.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxAuthenticDesktopControlPlaceHolderEventMulticaster : _DXMLSpyControlPlaceHolderEvents
+    {
+        private AxAuthenticDesktopControlPlaceHolder parent;
+        
+        public AxAuthenticDesktopControlPlaceHolderEventMulticaster(AxAuthenticDesktopControlPlaceHolder parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnSetLabel(string i_strNewLabel)
+        {
+            _DXMLSpyControlPlaceHolderEvents_OnSetLabelEvent e = new _DXMLSpyControlPlaceHolderEvents_OnSetLabelEvent(i_strNewLabel);
+            this.parent.RaiseOnOnSetLabel(this.parent, e);
+        }
+        
+        public virtual void OnModifiedFlagChanged(bool i_bIsModified)
+        {
+            _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEvent e = new _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEvent(i_bIsModified);
+            this.parent.RaiseOnOnModifiedFlagChanged(this.parent, e);
+        }
+    }
+    
+    /// <summary>
     ///
     ///            Event class for _DXMLSpyControlPlaceHolderEvents.OnSetLabel
     ///            </summary>

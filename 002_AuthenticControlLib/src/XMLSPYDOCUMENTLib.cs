@@ -489,7 +489,7 @@ namespace AuthenticControlLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -641,7 +641,7 @@ namespace AuthenticControlLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -1029,7 +1029,7 @@ namespace AuthenticControlLib
 		// *** IDisposable Implementation ***
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			// After the explicit cleanup call, keeps the collector from running the finalizer a
 			// second time.
 			GC.SuppressFinalize(this);
