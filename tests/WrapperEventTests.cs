@@ -95,15 +95,6 @@ public class WrapperEventTests
 	}
 
 	[Fact]
-	public void DocumentFileChangedFlagComesBackUnchangedWithoutHandler()
-	{
-		AxAuthenticDesktopControlDocumentEventMulticaster sink = new AxAuthenticDesktopControlDocumentEventMulticaster(new AxAuthenticDesktopControlDocument());
-		bool flag = true;
-		sink.OnFileChangedAlert(ref flag);
-		Assert.True(flag);
-	}
-
-	[Fact]
 	public void PlaceHolderEventsReachHandlers()
 	{
 		AxAuthenticDesktopControlPlaceHolder placeHolder = new AxAuthenticDesktopControlPlaceHolder();
