@@ -117,10 +117,14 @@ public class EventProviderTests : IDisposable
 		_DXMLSpyControlDocumentEvents_Event events = Provider<_DXMLSpyControlDocumentEvents_Event>();
 		events.add_OnOpened(() => seen.Add("opened"));
 		events.add_OnActivate(() => seen.Add("activate"));
+		_DXMLSpyControlEvents_Event controlEvents = Provider<_DXMLSpyControlEvents_Event>();
+		controlEvents.add_OnUpdateCmdUI(() => seen.Add("update"));
 
 		((IDisposable)events).Dispose();
+		((IDisposable)controlEvents).Dispose();
 
 		Assert.Equal(0, control.Raise(typeof(_DXMLSpyControlDocumentEvents), "OnOpened"));
+		Assert.Equal(0, control.Raise(typeof(_DXMLSpyControlEvents), "OnUpdateCmdUI"));
 		Assert.Empty(seen);
 	}
 }
