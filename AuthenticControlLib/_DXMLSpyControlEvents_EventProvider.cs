@@ -8,11 +8,8 @@ namespace AuthenticControlLib
 {
 	internal sealed partial class _DXMLSpyControlEvents_EventProvider : _DXMLSpyControlEvents_Event, IDisposable
 	{
-		// *** Field ***
 		private WeakReference m_wkConnectionPointContainer;
-		// *** Field ***
 		private ArrayList m_aEventSinkHelpers;
-		// *** Field ***
 		private IConnectionPoint m_ConnectionPoint;
 		/// <summary>
 		/// Gets the shared connection point on the first subscription, and again after the last
@@ -49,7 +46,6 @@ namespace AuthenticControlLib
 			// never mixed with new ones.
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
-		// *** Event methods ***
 		public void add_OnOpenedOrFocused(_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler value)
 		{
 			// lockTaken lets the finally block exit the monitor only if Enter actually acquired
@@ -1019,14 +1015,12 @@ namespace AuthenticControlLib
 				}
 			}
 		}
-		// *** Constructor ***
 		public _DXMLSpyControlEvents_EventProvider(object container)
 		{
 			// Held weakly so this provider does not keep the container alive. false means the
 			// reference is cleared before finalization instead of tracking resurrection.
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container, false);
 		}
-		// *** IDisposable Implementation ***
 		public void Dispose()
 		{
 			this.Cleanup();
