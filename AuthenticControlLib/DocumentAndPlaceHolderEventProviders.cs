@@ -27,15 +27,13 @@ namespace AuthenticControlLib
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // Interface ID of the source interface this provider listens to. The container must
             // still be alive here: if it has been collected, Target is null and the
             // FindConnectionPoint call throws.
             Guid riid = new Guid(new byte[] { 156, 0x1c, 0xbb, 0x3e, 0x6a, 0x15, 5, 0x49, 0x8a, 0x6c, 0xfe, 0x90, 0xd3, 0xef, 0x2e, 0x8e });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // Init runs only while the connection point is null, and in this class that happens
             // only while the list is also null. Creating a fresh list therefore drops no sinks.
-            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -52,12 +50,10 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
                 // If Advise throws, the helper never reaches the list, and the connection point
                 // created above stays for the next add.
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 // The cookie is the only handle the remove methods have for calling Unadvise.
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 // Only this event's delegate is set. The other delegate fields stay null, which
                 // lets each remove method skip sinks that belong to other events.
                 eventSinkHelper.m_OnOpenedDelegate = handler;
@@ -121,9 +117,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnClosedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -172,9 +166,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnModifiedFlagChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -224,9 +216,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnFileChangedAlertDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -276,9 +266,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnContextChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -328,9 +316,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -379,9 +365,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnSetEditorTitleDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -431,9 +415,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlDocumentEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnDocumentSaveAsDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -506,7 +488,6 @@ namespace AuthenticControlLib
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // Interface ID of the placeholder source interface. The container must still be alive
             // here, or Target is null and the lookup throws.
             Guid riid = new Guid(new byte[] { 
@@ -514,8 +495,7 @@ namespace AuthenticControlLib
                 0xa7, 0x45, 0x18, 0x1d, 0xb7, 0x0d, 0x86, 0x93
              });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(
-                ref riid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+                ref riid, out this.m_ConnectionPoint);
             // Only reached while the list is null, so no sinks are dropped.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -533,9 +513,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlPlaceHolderEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlPlaceHolderEvents_SinkHelper();
-                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnSetLabelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -586,9 +564,7 @@ namespace AuthenticControlLib
                 }
 
                 _DXMLSpyControlPlaceHolderEvents_SinkHelper eventSinkHelper = new _DXMLSpyControlPlaceHolderEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnModifiedFlagChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }

@@ -8,7 +8,7 @@ namespace AuthenticControlLib
 	/// late-bound callers.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("E35C026D-DACB-4F57-94DA-687ED9EC23A2")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short) ((short) System.Runtime.InteropServices.TypeLibTypeFlags.FDual | (short) System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IDalnezoMultiDocBaseCtrl
 	{

@@ -6,7 +6,7 @@ namespace AuthenticControlLib
 	/// Dual interface; the GUID and DispIds must match the registered type library.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("41C3046F-DD2F-4271-99EA-495D21A709B2")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short) ((short) System.Runtime.InteropServices.TypeLibTypeFlags.FDual | (short) System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IDalnezoPlaceholderBaseCtrl
 	{

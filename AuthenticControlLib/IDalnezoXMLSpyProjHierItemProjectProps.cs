@@ -7,7 +7,7 @@ namespace AuthenticControlLib
 	/// need fresh ids and existing ids must not be renumbered.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("A1C6E040-702C-4BAF-A933-DED2A3DFFF3F")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short) ((short) System.Runtime.InteropServices.TypeLibTypeFlags.FDual | (short) System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IDalnezoXMLSpyProjHierItemProjectProps
 	{
@@ -193,7 +193,7 @@ namespace AuthenticControlLib
 		[System.Runtime.InteropServices.DispIdAttribute(16)]
 		int IsNameReadOnly { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(16)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute((short) System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		get; }
 
 		/// <summary>
@@ -202,7 +202,7 @@ namespace AuthenticControlLib
 		[System.Runtime.InteropServices.DispIdAttribute(17)]
 		int IsFileExtReadOnly { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(17)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute((short) System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		get; }
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace AuthenticControlLib
 		[System.Runtime.InteropServices.DispIdAttribute(18)]
 		int ProjectFileDirty { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(18)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute((short) System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(18)]
 		[param: System.Runtime.InteropServices.In()]

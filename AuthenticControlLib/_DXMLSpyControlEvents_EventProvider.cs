@@ -18,7 +18,6 @@ namespace AuthenticControlLib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			// These 16 bytes form the ID of the outgoing event interface. FindConnectionPoint
 			// returns the point through which the control raises these events.
 			Guid eventsGuid = new Guid(new byte[]
@@ -40,8 +39,7 @@ namespace AuthenticControlLib
 				146,
 				66
 			});
-			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
 			// A fresh list each time, so helpers from a previously released connection point are
 			// never mixed with new ones.
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -67,13 +65,11 @@ namespace AuthenticControlLib
 				// three cookies on the control, and the same delegate added twice is advised twice
 				// and needs two removes.
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
 				// If Advise throws, the helper is never stored, so the list holds only advised
 				// sinks.
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				// The cookie is the only handle Unadvise accepts. A sink whose cookie is lost
 				// stays connected.
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnOpenedOrFocusedDelegate = value;
 				// Only this event's delegate is set on the helper and the others stay null. That
 				// is how the remove methods tell sinks of different events apart in the one list.
@@ -155,9 +151,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnFileChangedAlertDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -222,9 +216,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnCloseEditingWindowDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -289,9 +281,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnUpdateCmdUIDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -356,9 +346,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnContextChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -423,9 +411,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnLicenseProblemDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -490,9 +476,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnToolWindowUpdatedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -558,9 +542,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnGetPluginManagerControlDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -625,9 +607,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnGetLastActiveEditorDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -692,9 +672,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnIsActiveEditorDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -759,9 +737,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnClosedAllDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -827,9 +803,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnComboBoxSelectionUpdateDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -894,9 +868,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnDocumentOpenedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -962,9 +934,7 @@ namespace AuthenticControlLib
 					this.Init();
 				}
 				_DXMLSpyControlEvents_SinkHelper sinkHelper = new _DXMLSpyControlEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnValidationWindowUpdatedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
