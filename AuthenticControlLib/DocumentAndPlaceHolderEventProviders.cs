@@ -1,6 +1,4 @@
-using AuthenticControlLib;
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 

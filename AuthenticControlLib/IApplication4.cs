@@ -1,7 +1,4 @@
 namespace AuthenticControlLib {
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
-    
     
     /// <summary>
     /// ComImport marks this as an existing COM contract. The runtime supplies the calls, and none

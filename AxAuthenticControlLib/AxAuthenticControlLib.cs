@@ -2,7 +2,6 @@ namespace AxAuthenticControlLib
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using System.Windows.Forms;
 	using System.ComponentModel;
 
 	public class _DXMLSpyControlEvents_OnOpenedOrFocusedEvent

@@ -1,6 +1,5 @@
 namespace AxAuthenticControlLib
 {
-    using AuthenticControlLib;
     using System;
     using System.ComponentModel;
     using System.Runtime.InteropServices;

@@ -1,9 +1,5 @@
 using AuthenticControlLib;
-using Microsoft.CSharp;
-using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
-using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
