@@ -26,22 +26,16 @@ namespace AuthenticControlLib {
 		public void OnOpened() {
 			if ( m_OnOpenedDelegate != null ) {
 				m_OnOpenedDelegate();
-			} else {
-				return;
 			}
 		}
 		public void OnClosed() {
 			if ( m_OnClosedDelegate != null ) {
 				m_OnClosedDelegate();
-			} else {
-				return;
 			}
 		}
 		public void OnModifiedFlagChanged(bool modified) {
 			if ( m_OnModifiedFlagChangedDelegate != null ) {
 				m_OnModifiedFlagChangedDelegate(modified);
-			} else {
-				return;
 			}
 		}
 		/// <summary>
@@ -51,36 +45,26 @@ namespace AuthenticControlLib {
 		public void OnFileChangedAlert(ref bool value) {
 			if ( m_OnFileChangedAlertDelegate != null ) {
 				m_OnFileChangedAlertDelegate(ref value);
-			} else {
-				return;
 			}
 		}
 		public void OnContextChanged(String context) {
 			if ( m_OnContextChangedDelegate != null ) {
 				m_OnContextChangedDelegate(context);
-			} else {
-				return;
 			}
 		}
 		public void OnActivate() {
 			if ( m_OnActivateDelegate != null ) {
 				m_OnActivateDelegate();
-			} else {
-				return;
 			}
 		}
 		public void OnSetEditorTitle(String title, String detail) {
 			if ( m_OnSetEditorTitleDelegate != null ) {
 				m_OnSetEditorTitleDelegate(title, detail);
-			} else {
-				return;
 			}
 		}
 		public void OnDocumentSaveAs(String fileName) {
 			if ( m_OnDocumentSaveAsDelegate != null ) {
 				m_OnDocumentSaveAsDelegate(fileName);
-			} else {
-				return;
 			}
 		}
 		/// <summary>
@@ -116,15 +100,11 @@ namespace AuthenticControlLib {
 		public void OnSetLabel(String label) {
 			if ( m_OnSetLabelDelegate != null ) {
 				m_OnSetLabelDelegate(label);
-			} else {
-				return;
 			}
 		}
 		public void OnModifiedFlagChanged(bool modified) {
 			if ( m_OnModifiedFlagChangedDelegate != null ) {
 				m_OnModifiedFlagChangedDelegate(modified);
-			} else {
-				return;
 			}
 		}
 		internal _DXMLSpyControlPlaceHolderEvents_SinkHelper() {

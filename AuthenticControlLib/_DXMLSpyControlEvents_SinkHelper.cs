@@ -33,7 +33,6 @@ namespace AuthenticControlLib {
         public void OnOpenedOrFocused(string fileUrl, bool openWithThisControl, bool fileAlreadyOpened) {
             if (m_OnOpenedOrFocusedDelegate != null) {
                 m_OnOpenedOrFocusedDelegate(fileUrl, openWithThisControl, fileAlreadyOpened);
-                return;
             }
         }
 
@@ -42,7 +41,6 @@ namespace AuthenticControlLib {
                 // The COM signature passes reload by ref, but the delegate takes it as out, so a
                 // handler must assign it; with no handler the caller's value comes back unchanged.
                 m_OnFileChangedAlertDelegate(filePath, out reload);
-                return;
             }
         }
 
@@ -51,35 +49,30 @@ namespace AuthenticControlLib {
                 // Same ref-to-out bridge: a handler must set result, otherwise the control sees
                 // whatever it passed in.
                 m_OnCloseEditingWindowDelegate(filePath, out result);
-                return;
             }
         }
 
         public void OnUpdateCmdUI() {
             if (m_OnUpdateCmdUIDelegate != null) {
                 m_OnUpdateCmdUIDelegate();
-                return;
             }
         }
 
         public void OnContextChanged(string contextName, bool active) {
             if (m_OnContextChangedDelegate != null) {
                 m_OnContextChangedDelegate(contextName, active);
-                return;
             }
         }
 
         public void OnLicenseProblem(string reason) {
             if (m_OnLicenseProblemDelegate != null) {
                 m_OnLicenseProblemDelegate(reason);
-                return;
             }
         }
 
         public void OnToolWindowUpdated(int toolWindow) {
             if (m_OnToolWindowUpdatedDelegate != null) {
                 m_OnToolWindowUpdatedDelegate(toolWindow);
-                return;
             }
         }
 
@@ -88,7 +81,6 @@ namespace AuthenticControlLib {
                 // The handler returns the control as an int through out; with no handler the
                 // incoming value of control is handed back unchanged.
                 m_OnGetPluginManagerControlDelegate(name, out control);
-                return;
             }
         }
 
@@ -99,7 +91,6 @@ namespace AuthenticControlLib {
         public void OnGetLastActiveEditor() {
             if (m_OnGetLastActiveEditorDelegate != null) {
                 m_OnGetLastActiveEditorDelegate();
-                return;
             }
         }
 
@@ -108,7 +99,6 @@ namespace AuthenticControlLib {
                 // isActive is only written when a handler is present; without one the control gets
                 // back its own input.
                 m_OnIsActiveEditorDelegate(filePath, out isActive);
-                return;
             }
         }
 
@@ -117,28 +107,24 @@ namespace AuthenticControlLib {
                 // result follows the same rule as the other ref parameters: set by the handler,
                 // untouched when none is registered.
                 m_OnClosedAllDelegate(out result);
-                return;
             }
         }
 
         public void OnComboBoxSelectionUpdate(int comboBoxId, string selection) {
             if (m_OnComboBoxSelectionUpdateDelegate != null) {
                 m_OnComboBoxSelectionUpdateDelegate(comboBoxId, selection);
-                return;
             }
         }
 
         public void OnDocumentOpened(IDocument12 document) {
             if (m_OnDocumentOpenedDelegate != null) {
                 m_OnDocumentOpenedDelegate(document);
-                return;
             }
         }
 
         public void OnValidationWindowUpdated() {
             if (m_OnValidationWindowUpdatedDelegate != null) {
                 m_OnValidationWindowUpdatedDelegate();
-                return;
             }
         }
 
