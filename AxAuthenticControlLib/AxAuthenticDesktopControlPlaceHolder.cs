@@ -51,7 +51,7 @@ namespace AxAuthenticControlLib
             {
                 // Guard for when the control is not created yet or its interface could not be
                 // obtained.
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PlaceholderWindowID", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -59,7 +59,7 @@ namespace AxAuthenticControlLib
             }
             set
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PlaceholderWindowID", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -76,7 +76,7 @@ namespace AxAuthenticControlLib
         {
             get
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Label", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -84,7 +84,7 @@ namespace AxAuthenticControlLib
             }
             set
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Label", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -102,7 +102,7 @@ namespace AxAuthenticControlLib
         {
             get
             {
-                if ((this.ocx == null))
+                if (this.ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Project", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -128,7 +128,7 @@ namespace AxAuthenticControlLib
         public virtual bool OpenProject(string i_bstrFileName)
         {
             // Failure to open is reported through the returned flag, not as an exception.
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("OpenProject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -142,7 +142,7 @@ namespace AxAuthenticControlLib
         public virtual bool CloseProject()
         {
             // Returns the control's success flag. Only a missing control throws.
-            if ((this.ocx == null))
+            if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CloseProject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -191,7 +191,7 @@ namespace AxAuthenticControlLib
             {
                 // If the cast fails, the exception is discarded and ocx stays null, so every
                 // property and method throws InvalidActiveXStateException.
-                this.ocx = ((_DXMLSpyControlPlaceHolder)(this.GetOcx()));
+                this.ocx = (_DXMLSpyControlPlaceHolder)this.GetOcx();
             }
             catch (System.Exception )
             {
@@ -204,7 +204,7 @@ namespace AxAuthenticControlLib
         internal void RaiseOnOnSetLabel(object sender, _DXMLSpyControlPlaceHolderEvents_OnSetLabelEvent e)
         {
             // With no subscribers, the notification is dropped.
-            if ((this.OnSetLabel != null))
+            if (this.OnSetLabel != null)
             {
                 this.OnSetLabel(sender, e);
             }
@@ -216,7 +216,7 @@ namespace AxAuthenticControlLib
         internal void RaiseOnOnModifiedFlagChanged(object sender, _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEvent e)
         {
             // With no subscribers, the notification is dropped.
-            if ((this.OnModifiedFlagChanged != null))
+            if (this.OnModifiedFlagChanged != null)
             {
                 this.OnModifiedFlagChanged(sender, e);
             }
