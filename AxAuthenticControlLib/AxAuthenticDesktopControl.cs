@@ -36,19 +36,19 @@ namespace AxAuthenticControlLib
         /// Each event has its own backing delegate field, which the add/remove accessors update
         /// atomically and the Raise methods invoke. A null field means no handler is subscribed.
         /// </summary>
-        private _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnFileChangedAlertEventHandler _DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler _DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent;
+        private _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler OnOpenedOrFocusedEvent;
+        private _DXMLSpyControlEvents_OnFileChangedAlertEventHandler OnFileChangedAlertEvent;
+        private _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler OnCloseEditingWindowEvent;
         private System.EventHandler OnUpdateCmdUIEvent;
-        private _DXMLSpyControlEvents_OnContextChangedEventHandler _DXMLSpyControlEvents_OnContextChangedEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnLicenseProblemEventHandler _DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent;
+        private _DXMLSpyControlEvents_OnContextChangedEventHandler OnContextChangedEvent;
+        private _DXMLSpyControlEvents_OnLicenseProblemEventHandler OnLicenseProblemEvent;
+        private _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler OnToolWindowUpdatedEvent;
+        private _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler OnGetPluginManagerControlEvent;
         private System.EventHandler OnGetLastActiveEditorEvent;
-        private _DXMLSpyControlEvents_OnIsActiveEditorEventHandler _DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnClosedAllEventHandler _DXMLSpyControlEvents_OnClosedAllEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent;
-        private _DXMLSpyControlEvents_OnDocumentOpenedEventHandler _DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent;
+        private _DXMLSpyControlEvents_OnIsActiveEditorEventHandler OnIsActiveEditorEvent;
+        private _DXMLSpyControlEvents_OnClosedAllEventHandler OnClosedAllEvent;
+        private _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler OnComboBoxSelectionUpdateEvent;
+        private _DXMLSpyControlEvents_OnDocumentOpenedEventHandler OnDocumentOpenedEvent;
         private System.EventHandler OnValidationWindowUpdatedEvent;
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler handler = this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler handler = this.OnOpenedOrFocusedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler previous = handler;
@@ -238,7 +238,7 @@ namespace AxAuthenticControlLib
                     _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler updated = (_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler) Delegate.Combine(previous, value);
                     // The field is replaced only if it still equals the snapshot taken above. The
                     // return value is whatever the field actually held at that moment.
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler>(ref this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler>(ref this.OnOpenedOrFocusedEvent, updated, previous);
                     // If another thread changed the field after the snapshot, the exchange did
                     // nothing and the loop retries with the newer list. This prevents one thread's
                     // update from overwriting the other's.
@@ -250,7 +250,7 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler handler = this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler handler = this.OnOpenedOrFocusedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler previous = handler;
@@ -260,7 +260,7 @@ namespace AxAuthenticControlLib
                     _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler updated = (_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler) Delegate.Remove(previous, value);
                     // The same compare-and-swap retry as in add, so concurrent add and remove
                     // calls cannot lose each other's changes.
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler>(ref this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler>(ref this.OnOpenedOrFocusedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -273,12 +273,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnFileChangedAlertEventHandler handler = this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent;
+                _DXMLSpyControlEvents_OnFileChangedAlertEventHandler handler = this.OnFileChangedAlertEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnFileChangedAlertEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnFileChangedAlertEventHandler updated = (_DXMLSpyControlEvents_OnFileChangedAlertEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnFileChangedAlertEventHandler>(ref this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnFileChangedAlertEventHandler>(ref this.OnFileChangedAlertEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -287,12 +287,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnFileChangedAlertEventHandler handler = this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent;
+                _DXMLSpyControlEvents_OnFileChangedAlertEventHandler handler = this.OnFileChangedAlertEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnFileChangedAlertEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnFileChangedAlertEventHandler updated = (_DXMLSpyControlEvents_OnFileChangedAlertEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnFileChangedAlertEventHandler>(ref this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnFileChangedAlertEventHandler>(ref this.OnFileChangedAlertEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -305,12 +305,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler handler = this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent;
+                _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler handler = this.OnCloseEditingWindowEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler updated = (_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler>(ref this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler>(ref this.OnCloseEditingWindowEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -319,12 +319,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler handler = this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent;
+                _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler handler = this.OnCloseEditingWindowEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler updated = (_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler>(ref this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnCloseEditingWindowEventHandler>(ref this.OnCloseEditingWindowEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -374,12 +374,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnContextChangedEventHandler handler = this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnContextChangedEventHandler handler = this.OnContextChangedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnContextChangedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnContextChangedEventHandler updated = (_DXMLSpyControlEvents_OnContextChangedEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnContextChangedEventHandler>(ref this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnContextChangedEventHandler>(ref this.OnContextChangedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -388,12 +388,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnContextChangedEventHandler handler = this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnContextChangedEventHandler handler = this.OnContextChangedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnContextChangedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnContextChangedEventHandler updated = (_DXMLSpyControlEvents_OnContextChangedEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnContextChangedEventHandler>(ref this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnContextChangedEventHandler>(ref this.OnContextChangedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -406,12 +406,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnLicenseProblemEventHandler handler = this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent;
+                _DXMLSpyControlEvents_OnLicenseProblemEventHandler handler = this.OnLicenseProblemEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnLicenseProblemEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnLicenseProblemEventHandler updated = (_DXMLSpyControlEvents_OnLicenseProblemEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnLicenseProblemEventHandler>(ref this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnLicenseProblemEventHandler>(ref this.OnLicenseProblemEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -420,12 +420,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnLicenseProblemEventHandler handler = this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent;
+                _DXMLSpyControlEvents_OnLicenseProblemEventHandler handler = this.OnLicenseProblemEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnLicenseProblemEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnLicenseProblemEventHandler updated = (_DXMLSpyControlEvents_OnLicenseProblemEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnLicenseProblemEventHandler>(ref this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnLicenseProblemEventHandler>(ref this.OnLicenseProblemEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -438,12 +438,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler handler = this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler handler = this.OnToolWindowUpdatedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler updated = (_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler>(ref this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler>(ref this.OnToolWindowUpdatedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -452,12 +452,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler handler = this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler handler = this.OnToolWindowUpdatedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler updated = (_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler>(ref this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler>(ref this.OnToolWindowUpdatedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -470,12 +470,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler handler = this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent;
+                _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler handler = this.OnGetPluginManagerControlEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler updated = (_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler>(ref this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler>(ref this.OnGetPluginManagerControlEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -484,12 +484,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler handler = this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent;
+                _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler handler = this.OnGetPluginManagerControlEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler updated = (_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler>(ref this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler>(ref this.OnGetPluginManagerControlEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -534,12 +534,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnIsActiveEditorEventHandler handler = this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent;
+                _DXMLSpyControlEvents_OnIsActiveEditorEventHandler handler = this.OnIsActiveEditorEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnIsActiveEditorEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnIsActiveEditorEventHandler updated = (_DXMLSpyControlEvents_OnIsActiveEditorEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnIsActiveEditorEventHandler>(ref this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnIsActiveEditorEventHandler>(ref this.OnIsActiveEditorEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -548,12 +548,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnIsActiveEditorEventHandler handler = this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent;
+                _DXMLSpyControlEvents_OnIsActiveEditorEventHandler handler = this.OnIsActiveEditorEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnIsActiveEditorEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnIsActiveEditorEventHandler updated = (_DXMLSpyControlEvents_OnIsActiveEditorEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnIsActiveEditorEventHandler>(ref this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnIsActiveEditorEventHandler>(ref this.OnIsActiveEditorEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -566,12 +566,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnClosedAllEventHandler handler = this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent;
+                _DXMLSpyControlEvents_OnClosedAllEventHandler handler = this.OnClosedAllEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnClosedAllEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnClosedAllEventHandler updated = (_DXMLSpyControlEvents_OnClosedAllEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnClosedAllEventHandler>(ref this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnClosedAllEventHandler>(ref this.OnClosedAllEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -580,12 +580,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnClosedAllEventHandler handler = this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent;
+                _DXMLSpyControlEvents_OnClosedAllEventHandler handler = this.OnClosedAllEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnClosedAllEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnClosedAllEventHandler updated = (_DXMLSpyControlEvents_OnClosedAllEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnClosedAllEventHandler>(ref this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnClosedAllEventHandler>(ref this.OnClosedAllEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -598,12 +598,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler handler = this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent;
+                _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler handler = this.OnComboBoxSelectionUpdateEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler updated = (_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler>(ref this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler>(ref this.OnComboBoxSelectionUpdateEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -612,12 +612,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler handler = this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent;
+                _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler handler = this.OnComboBoxSelectionUpdateEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler updated = (_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler>(ref this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandler>(ref this.OnComboBoxSelectionUpdateEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -634,12 +634,12 @@ namespace AxAuthenticControlLib
         {
             add
             {
-                _DXMLSpyControlEvents_OnDocumentOpenedEventHandler handler = this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnDocumentOpenedEventHandler handler = this.OnDocumentOpenedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnDocumentOpenedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnDocumentOpenedEventHandler updated = (_DXMLSpyControlEvents_OnDocumentOpenedEventHandler) Delegate.Combine(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnDocumentOpenedEventHandler>(ref this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnDocumentOpenedEventHandler>(ref this.OnDocumentOpenedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -648,12 +648,12 @@ namespace AxAuthenticControlLib
             }
             remove
             {
-                _DXMLSpyControlEvents_OnDocumentOpenedEventHandler handler = this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent;
+                _DXMLSpyControlEvents_OnDocumentOpenedEventHandler handler = this.OnDocumentOpenedEvent;
                 while (true)
                 {
                     _DXMLSpyControlEvents_OnDocumentOpenedEventHandler previous = handler;
                     _DXMLSpyControlEvents_OnDocumentOpenedEventHandler updated = (_DXMLSpyControlEvents_OnDocumentOpenedEventHandler) Delegate.Remove(previous, value);
-                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnDocumentOpenedEventHandler>(ref this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent, updated, previous);
+                    handler = Interlocked.CompareExchange<_DXMLSpyControlEvents_OnDocumentOpenedEventHandler>(ref this.OnDocumentOpenedEvent, updated, previous);
                     if (handler == previous)
                     {
                         break;
@@ -863,28 +863,28 @@ namespace AxAuthenticControlLib
         {
             // The field is checked and then read again for the call, so a handler removed on
             // another thread in between is not part of the check.
-            if (this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent != null)
+            if (this.OnOpenedOrFocusedEvent != null)
             {
                 // Handlers run on the thread the component used to deliver the notification. The
                 // event object is passed along as received, so a handler that sets fields on it
                 // affects what the component sees afterward, if the component reads them back.
-                this._DXMLSpyControlEvents_OnOpenedOrFocusedEventHandlerEvent(sender, e);
+                this.OnOpenedOrFocusedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnFileChangedAlert(object sender, _DXMLSpyControlEvents_OnFileChangedAlertEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent != null)
+            if (this.OnFileChangedAlertEvent != null)
             {
-                this._DXMLSpyControlEvents_OnFileChangedAlertEventHandlerEvent(sender, e);
+                this.OnFileChangedAlertEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCloseEditingWindow(object sender, _DXMLSpyControlEvents_OnCloseEditingWindowEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent != null)
+            if (this.OnCloseEditingWindowEvent != null)
             {
-                this._DXMLSpyControlEvents_OnCloseEditingWindowEventHandlerEvent(sender, e);
+                this.OnCloseEditingWindowEvent(sender, e);
             }
         }
 
@@ -902,25 +902,25 @@ namespace AxAuthenticControlLib
 
         internal void RaiseOnOnContextChanged(object sender, _DXMLSpyControlEvents_OnContextChangedEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent != null)
+            if (this.OnContextChangedEvent != null)
             {
-                this._DXMLSpyControlEvents_OnContextChangedEventHandlerEvent(sender, e);
+                this.OnContextChangedEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnLicenseProblem(object sender, _DXMLSpyControlEvents_OnLicenseProblemEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent != null)
+            if (this.OnLicenseProblemEvent != null)
             {
-                this._DXMLSpyControlEvents_OnLicenseProblemEventHandlerEvent(sender, e);
+                this.OnLicenseProblemEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnToolWindowUpdated(object sender, _DXMLSpyControlEvents_OnToolWindowUpdatedEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent != null)
+            if (this.OnToolWindowUpdatedEvent != null)
             {
-                this._DXMLSpyControlEvents_OnToolWindowUpdatedEventHandlerEvent(sender, e);
+                this.OnToolWindowUpdatedEvent(sender, e);
             }
         }
 
@@ -930,9 +930,9 @@ namespace AxAuthenticControlLib
         /// </summary>
         internal void RaiseOnOnGetPluginManagerControl(object sender, _DXMLSpyControlEvents_OnGetPluginManagerControlEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent != null)
+            if (this.OnGetPluginManagerControlEvent != null)
             {
-                this._DXMLSpyControlEvents_OnGetPluginManagerControlEventHandlerEvent(sender, e);
+                this.OnGetPluginManagerControlEvent(sender, e);
             }
         }
 
@@ -955,25 +955,25 @@ namespace AxAuthenticControlLib
         /// </summary>
         internal void RaiseOnOnIsActiveEditor(object sender, _DXMLSpyControlEvents_OnIsActiveEditorEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent != null)
+            if (this.OnIsActiveEditorEvent != null)
             {
-                this._DXMLSpyControlEvents_OnIsActiveEditorEventHandlerEvent(sender, e);
+                this.OnIsActiveEditorEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnClosedAll(object sender, _DXMLSpyControlEvents_OnClosedAllEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent != null)
+            if (this.OnClosedAllEvent != null)
             {
-                this._DXMLSpyControlEvents_OnClosedAllEventHandlerEvent(sender, e);
+                this.OnClosedAllEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnComboBoxSelectionUpdate(object sender, _DXMLSpyControlEvents_OnComboBoxSelectionUpdateEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent != null)
+            if (this.OnComboBoxSelectionUpdateEvent != null)
             {
-                this._DXMLSpyControlEvents_OnComboBoxSelectionUpdateEventHandlerEvent(sender, e);
+                this.OnComboBoxSelectionUpdateEvent(sender, e);
             }
         }
 
@@ -983,9 +983,9 @@ namespace AxAuthenticControlLib
         /// </summary>
         internal void RaiseOnOnDocumentOpened(object sender, _DXMLSpyControlEvents_OnDocumentOpenedEvent e)
         {
-            if (this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent != null)
+            if (this.OnDocumentOpenedEvent != null)
             {
-                this._DXMLSpyControlEvents_OnDocumentOpenedEventHandlerEvent(sender, e);
+                this.OnDocumentOpenedEvent(sender, e);
             }
         }
 
