@@ -121,4 +121,4 @@ namespace AuthenticControlLib {
 		[MarshalAs(UnmanagedType.LPStr)]
 		public const string prjCATIDDalnezoFileBrowseObject = "{38727748-5339-418f-8A5E-708E2F04D418}";
 	}
-};
+}
